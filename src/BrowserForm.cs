@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel;
+namespace App.Singletons
+{
+ public sealed partial class BrowserForm : Form
+ {
+ private IContainer components;
+ private WebBrowser webBrowser;
+ private Button closeButton;
+ /// <summary>
+ /// The browser and button exist only after InitializeComponent returns.
+ /// </summary>
+ public BrowserForm()
+ {
+ InitializeComponent();
+ }
+//
+// Resumen:
+// Disposes resources used by this form.
+//
+// Parámetros:
+// disposing:
+// true to release both managed and unmanaged resources; false to release only unmanaged
+// resources.
+ protected override void Dispose(bool disposing)
+ {
+ // Releasing the container also disposes the WebBrowser it tracks.
+ if (disposing)
+ {
+ ((IDisposable)components)?.Dispose();
+ }
+ base.Dispose(disposing);
+ }
+ }
+}

@@ -1,0 +1,9 @@
+namespace App.Singletons
+{
+ public sealed class ReservedMarkerC
+ {
+ public ReservedMarkerC()
+ {
+ }
+ }
+}
