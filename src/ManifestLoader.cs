@@ -26,5 +26,13 @@ namespace App.Singletons
  public ManifestLoader()
  {
  }
+ /// <summary>
+ /// The UTF-8 string stored at offset behind its Int32 length, or an empty string where the data
+ /// holds none.
+ /// </summary>
+ internal static string GetString(int offset)
+ {
+ return offset + 4 <= ManifestData.Length ? Encoding.UTF8.GetString(ManifestData, offset + 4, BitConverter.ToInt32(ManifestData, offset)) : string.Empty;
+ }
  }
 }

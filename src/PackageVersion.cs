@@ -63,5 +63,12 @@ namespace App.Singletons
  return
  SingletonHolder401.Compare(SingletonHolder0953.GetKey(this), SingletonHolder0953.GetOtherKey(other));
  }
+ /// <summary>
+ /// Two versions are equal when their names are the same; null is equal to none.
+ /// </summary>
+ public bool Equals(PackageVersion other)
+ {
+ return other != null && string.Equals(DisplayName, other.DisplayName);
+ }
  }
 }

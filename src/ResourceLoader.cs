@@ -28,5 +28,12 @@ namespace App.Singletons
  public ResourceLoader()
  {
  }
+ /// <summary>
+ /// The Int32 stored at offset in the loaded data, or 0 where the data holds none.
+ /// </summary>
+ internal static int GetInt32(int offset)
+ {
+ return offset + 4 <= ResourceData.Length ? BitConverter.ToInt32(ResourceData, offset) : 0;
+ }
  }
 }

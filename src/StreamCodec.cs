@@ -31,5 +31,12 @@ namespace App.Singletons
  public StreamCodec()
  {
  }
+ /// <summary>
+ /// This build embeds no resource and decodes nothing: every caller gets empty data.
+ /// </summary>
+ internal static byte[] Decode(long key, Stream stream)
+ {
+ return new byte[0];
+ }
  }
 }
