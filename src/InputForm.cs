@@ -18,6 +18,17 @@ namespace App.Singletons
  {
  InitializeComponent();
  }
+ private void InputForm_Load(object sender, EventArgs e)
+ {
+ inputTextBox.Text = DefaultText;
+ }
+ /// <summary>
+ /// OK keeps the typed text as the new DefaultText; Cancel leaves it as it was.
+ /// </summary>
+ private void okButton_Click(object sender, EventArgs e)
+ {
+ DefaultText = inputTextBox.Text;
+ }
  /// <summary>
  /// Disposes resources used by this form.
  /// </summary>

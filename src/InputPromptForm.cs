@@ -42,6 +42,10 @@ namespace App.Singletons
         #endregion Constructors
 
         #region Methods
+        private void InputPromptForm_Load(object sender, System.EventArgs e)
+        {
+            this.promptLabel.Text = promptText;
+        }
         protected override void Dispose(bool disposing)
         {
             if (disposing)

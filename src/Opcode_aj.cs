@@ -21,6 +21,10 @@ namespace App.Singletons
  message = text;
  mode = confirmMode;
  }
+ private void ConfirmForm_Load(object sender, EventArgs e)
+ {
+ messageLabel.Text = message;
+ }
 //
 // Resumen:
 // Disposes resources used by this form.

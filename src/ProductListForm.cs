@@ -44,6 +44,19 @@ namespace App.Singletons
         #endregion Constructors
 
         #region Methods
+        private void ProductListForm_Load(object sender, System.EventArgs e)
+        {
+            this.productListView.SetObjects(this.products);
+        }
+        /// <summary>
+        /// Hands back the selected row's product, or null when no row is selected, and ends the form
+        /// with OK.
+        /// </summary>
+        private void actionButton_Click(object sender, System.EventArgs e)
+        {
+            SelectedEntry = (Product)this.productListView.SelectedObject;
+            this.DialogResult = DialogResult.OK;
+        }
         protected override void Dispose(bool disposing)
         {
             if (disposing)

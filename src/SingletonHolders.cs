@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Windows.Forms;
 namespace App.Singletons
 {
@@ -22,10 +23,23 @@ namespace App.Singletons
  /// <summary>
  /// Runs Form.Dispose(bool) itself, not the caller's override, which would call back here.
  /// </summary>
+ private static readonly Action<Form, bool> dispose = CreateDispose();
  internal static void DisposeForm(Form form, bool disposing)
  {
- MethodInfo dispose = typeof(Form).GetMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(bool) }, null);
- ((Action<bool>)Activator.CreateInstance(typeof(Action<bool>), form, dispose.MethodHandle.GetFunctionPointer()))(disposing);
+ dispose(form, disposing);
+ }
+ /// <summary>
+ /// A method that calls Form.Dispose(bool) with a plain call, so no override is dispatched to.
+ /// </summary>
+ private static Action<Form, bool> CreateDispose()
+ {
+ DynamicMethod method = new DynamicMethod("DisposeForm", null, new[] { typeof(Form), typeof(bool) }, typeof(Form), true);
+ ILGenerator il = method.GetILGenerator();
+ il.Emit(OpCodes.Ldarg_0);
+ il.Emit(OpCodes.Ldarg_1);
+ il.Emit(OpCodes.Call, typeof(Form).GetMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(bool) }, null));
+ il.Emit(OpCodes.Ret);
+ return (Action<Form, bool>)method.CreateDelegate(typeof(Action<Form, bool>));
  }
  }
  internal static class SingletonHolder2752

@@ -25,6 +25,11 @@ namespace App.Singletons
  InitializeComponent();
  versionInfo = info;
  }
+ private void UpdateForm_Load(object sender, EventArgs e)
+ {
+ label2.Text = versionInfo.Version;
+ webBrowser.DocumentText = versionInfo.Notes;
+ }
 //
 // Resumen:
 // Disposes resources used by this form.
