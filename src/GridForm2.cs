@@ -53,10 +53,10 @@ namespace App.Singletons
             {
                 if (this.components != null)
                 {
-                    SingletonHolder2432.DisposeContainer(this.components);
+                    this.components.Dispose();
                 }
             }
-            SingletonHolder431.DisposeForm(this, disposing);
+            base.Dispose(disposing);
         }
         #endregion Methods
     }

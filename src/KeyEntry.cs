@@ -9,8 +9,8 @@ namespace App.Singletons
  /// </summary>
  public KeyEntry()
  {
- SingletonHolder2752.SetKeyName(this, string.Empty);
- SingletonHolder0923.SetKeyValues(this, new System.Collections.Generic.Dictionary<string, string>());
+ KeyName = string.Empty;
+ KeyValues = new System.Collections.Generic.Dictionary<string, string>();
  }
 //
 // Resumen:

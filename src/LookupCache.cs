@@ -12,8 +12,8 @@ namespace App.Singletons
  /// <summary>
  /// Both tables are created once per application domain and never reassigned.
  /// </summary>
- private static readonly Hashtable primaryTable = SingletonHolder057.CreateHashtable();
+ private static readonly Hashtable primaryTable = new Hashtable();
 
- private static readonly Hashtable secondaryTable = SingletonHolder057.CreateHashtable();
+ private static readonly Hashtable secondaryTable = new Hashtable();
  }
 }

@@ -144,7 +144,7 @@ namespace App.Singletons
         /// <summary>
         /// The component container is disposed only when disposing is true, which means an explicit
         /// Dispose rather than a finalizer. The null check covers forms whose designer created no
-        /// container components. DisposeForm is called on both paths with the same flag.
+        /// container components. base.Dispose is called on both paths with the same flag.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
@@ -152,10 +152,10 @@ namespace App.Singletons
             {
                 if (this.components != null)
                 {
-                    SingletonHolder2432.DisposeContainer(this.components);
+                    this.components.Dispose();
                 }
             }
-            SingletonHolder431.DisposeForm(this, disposing);
+            base.Dispose(disposing);
         }
         #endregion Methods
     }

@@ -12,15 +12,15 @@ namespace App.Singletons
  /// </summary>
  public PackageVersion()
  {
- SingletonHolder1632.SetDisplayName(this, string.Empty);
- SingletonHolder0552.SetValues(this, new System.Collections.Generic.Dictionary<string, string>());
+ DisplayName = string.Empty;
+ Values = new Dictionary<string, string>();
  }
  /// <summary>
  /// This overload sets only the name, so Values and Version start null.
  /// </summary>
  public PackageVersion(string name)
  {
- SingletonHolder1632.SetDisplayName(this, name);
+ DisplayName = name;
  }
  public string DisplayName
  {
@@ -56,12 +56,11 @@ namespace App.Singletons
  }
  }
  /// <summary>
- /// Ordering is delegated to SingletonHolder401.Compare on keys taken from both instances.
+ /// Versions are ordered by their names.
  /// </summary>
  public int CompareTo(PackageVersion other)
  {
- return
- SingletonHolder401.Compare(SingletonHolder0953.GetKey(this), SingletonHolder0953.GetOtherKey(other));
+ return string.Compare(DisplayName, other.DisplayName);
  }
  /// <summary>
  /// Two versions are equal when their names are the same; null is equal to none.

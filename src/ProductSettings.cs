@@ -538,7 +538,7 @@ namespace App.Singletons
             /// </summary>
             public override TypeConverter.StandardValuesCollection GetStandardValues(ITypeDescriptorContext context)
             {
-                return SingletonHolder094.CreateCollection(ProductSettings.StandardValues);
+                return new TypeConverter.StandardValuesCollection(ProductSettings.StandardValues);
             }
             #endregion Methods
         }

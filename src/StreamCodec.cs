@@ -19,14 +19,12 @@ namespace App.Singletons
  /// </summary>
  static StreamCodec()
  {
- inputStream = null;
- outputStream = null;
  bufferLength = 3763800;
  maxLength = 11534336;
- inputStream = SingletonHolder100.CreateStream(0);
- outputStream = SingletonHolder100.CreateStream(0);
+ inputStream = new MemoryStream(0);
+ outputStream = new MemoryStream(0);
  // syncRoot is assigned last, after both streams exist.
- syncRoot = InstanceHolderPi.CreateObject();
+ syncRoot = new Object();
  }
  public StreamCodec()
  {
