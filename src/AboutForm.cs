@@ -35,7 +35,7 @@ namespace App.Singletons
  // runs in both cases.
  if (disposing)
  {
- ((IDisposable)components)?.Dispose();
+ components?.Dispose();
  }
  base.Dispose(disposing);
  }

@@ -28,7 +28,7 @@ namespace App.Singletons
  // Releasing the container also disposes the WebBrowser it tracks.
  if (disposing)
  {
- ((IDisposable)components)?.Dispose();
+ components?.Dispose();
  }
  base.Dispose(disposing);
  }

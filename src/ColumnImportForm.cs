@@ -70,7 +70,7 @@ namespace App.Singletons
  {
  if (disposing)
  {
- ((IDisposable)components)?.Dispose();
+ components?.Dispose();
  }
  base.Dispose(disposing);
  }

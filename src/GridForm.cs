@@ -38,7 +38,7 @@ namespace App.Singletons
  // The container is disposed only when disposing is true; the base form is always disposed.
  if (disposing)
  {
- ((System.IDisposable)components)?.Dispose();
+ components?.Dispose();
  }
  base.Dispose(disposing);
  }

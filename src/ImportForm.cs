@@ -83,7 +83,7 @@ namespace App.Singletons
  // runs either way.
  if (disposing)
  {
- ((IDisposable)components)?.Dispose();
+ components?.Dispose();
  }
  base.Dispose(disposing);
  }

@@ -34,7 +34,7 @@ namespace App.Singletons
  // Only an explicit Dispose releases the container; the finalizer path skips it.
  if (disposing)
  {
- ((IDisposable)components)?.Dispose();
+ components?.Dispose();
  }
  base.Dispose(disposing);
  }

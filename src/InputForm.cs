@@ -38,7 +38,7 @@ namespace App.Singletons
  // Only an explicit Dispose releases the container; base.Dispose runs either way.
  if (disposing)
  {
- ((System.IDisposable)components)?.Dispose();
+ components?.Dispose();
  }
  base.Dispose(disposing);
  }

@@ -28,7 +28,7 @@ namespace App.Singletons
  // Only an explicit Dispose releases the container; the base call runs either way.
  if (disposing)
  {
- ((IDisposable)components)?.Dispose();
+ components?.Dispose();
  }
  base.Dispose(disposing);
  }

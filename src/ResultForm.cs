@@ -25,7 +25,7 @@ namespace App.Singletons
  // Child components are released only when disposing is true.
  if (disposing)
  {
- ((IDisposable)components)?.Dispose();
+ components?.Dispose();
  }
  base.Dispose(disposing);
  }

@@ -38,7 +38,7 @@ namespace App.Singletons
  // The container is disposed only on an explicit Dispose call.
  if (disposing)
  {
- ((IDisposable)components)?.Dispose();
+ components?.Dispose();
  }
  base.Dispose(disposing);
  }

@@ -43,7 +43,7 @@ namespace App.Singletons
  // Releasing the container disposes the WebBrowser; the base form is disposed in both cases.
  if (disposing)
  {
- ((IDisposable)components)?.Dispose();
+ components?.Dispose();
  }
  base.Dispose(disposing);
  }
