@@ -15,14 +15,10 @@ namespace App.Singletons
  {
  InitializeComponent();
  }
-//
-// Resumen:
-// Disposes resources used by this form.
-//
-// Parámetros:
-// disposing:
-// true to release both managed and unmanaged resources; false to release only unmanaged
-// resources.
+ /// <summary>
+ /// Disposes resources used by this form.
+ /// </summary>
+ /// <param name="disposing">true to release both managed and unmanaged resources; false to release only unmanaged resources.</param>
  protected override void Dispose(bool disposing)
  {
  // Releasing the container also disposes the WebBrowser it tracks.

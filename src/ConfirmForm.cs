@@ -25,14 +25,10 @@ namespace App.Singletons
  {
  messageLabel.Text = message;
  }
-//
-// Resumen:
-// Disposes resources used by this form.
-//
-// Parámetros:
-// disposing:
-// true to release both managed and unmanaged resources; false to release only unmanaged
-// resources.
+ /// <summary>
+ /// Disposes resources used by this form.
+ /// </summary>
+ /// <param name="disposing">true to release both managed and unmanaged resources; false to release only unmanaged resources.</param>
  protected override void Dispose(bool disposing)
  {
  if (disposing)

@@ -12,9 +12,9 @@ namespace App.Singletons
  KeyName = string.Empty;
  KeyValues = new System.Collections.Generic.Dictionary<string, string>();
  }
-//
-// Resumen:
-// The name of the key
+ /// <summary>
+ /// The name of the key
+ /// </summary>
  public string KeyName
  {
  get

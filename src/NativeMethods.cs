@@ -9,34 +9,34 @@ namespace App.Singletons
  /// </summary>
  internal sealed class NativeMethods
  {
-//
-// Resumen:
-// The NtQueryInformationProcess API retrieves information about the specified process.
+ /// <summary>
+ /// The NtQueryInformationProcess API retrieves information about the specified process.
+ /// </summary>
  internal delegate int QueryProcessInfoDelegate(IntPtr ProcessHandle, int ProcessInformationClass, ProcessBasicInfo ProcessInformation, uint ProcessInformationLength, out uint ReturnLength);
-//
-// Resumen:
-// The NtQueryInformationProcess API retrieves information about the specified process.
+ /// <summary>
+ /// The NtQueryInformationProcess API retrieves information about the specified process.
+ /// </summary>
  internal delegate int QueryDebugPortDelegate(IntPtr ProcessHandle, int ProcessInformationClass, out uint debugPort, uint ProcessInformationLength, out uint ReturnLength);
  /// <summary>
  /// Matches exports that take no arguments and return an int.
  /// </summary>
  internal delegate int ZeroArgResultDelegate();
-//
-// Resumen:
-// Sends a string to the debugger for display.
+ /// <summary>
+ /// Sends a string to the debugger for display.
+ /// </summary>
  internal delegate void OutputDebugStringDelegate([MarshalAs(UnmanagedType.LPStr)] String lpOutputString);
-//
-// Resumen:
-// The CheckRemoteDebuggerPresent function determines whether
-// the specified process is being debugged.
+ /// <summary>
+ /// The CheckRemoteDebuggerPresent function determines whether
+ /// the specified process is being debugged.
+ /// </summary>
  internal delegate int RemoteDebuggerPresentDelegate(IntPtr hProcess, ref int pbDebuggerPresent);
-//
-// Resumen:
-// Callback function used by the EnumWindows function.
+ /// <summary>
+ /// Callback function used by the EnumWindows function.
+ /// </summary>
  internal delegate int EnumWindowsProcDelegate(IntPtr wnd, IntPtr lParam);
-//
-// Resumen:
-// Enumerates all top-level windows on the screen.
+ /// <summary>
+ /// Enumerates all top-level windows on the screen.
+ /// </summary>
  internal delegate int EnumWindowsDelegate(EnumWindowsProcDelegate lpEnumFunc, IntPtr lParam);
  /// <summary>
  /// 0x400 is 1024 and 0x40 is 64.
@@ -48,69 +48,69 @@ namespace App.Singletons
  /// Static, so one flag is shared by the whole process; starts false.
  /// </summary>
  private static bool checkDone = false;
-//
-// Resumen:
-// Sets the current last-error code for the calling thread.
+ /// <summary>
+ /// Sets the current last-error code for the calling thread.
+ /// </summary>
  [DllImport("kernel32.dll", EntryPoint = "SetLastError", ExactSpelling = true)]
  internal static extern void SetLastError(uint errorCode);
-//
-// Resumen:
-// Closes an open object handle.
+ /// <summary>
+ /// Closes an open object handle.
+ /// </summary>
  [DllImport("kernel32.dll", EntryPoint = "CloseHandle", ExactSpelling = true)]
  internal static extern int CloseHandle(IntPtr handle);
-//
-// Resumen:
-// Opens an existing local process object.
+ /// <summary>
+ /// Opens an existing local process object.
+ /// </summary>
  [DllImport("kernel32.dll", EntryPoint = "OpenProcess", ExactSpelling = true)]
  internal static extern IntPtr OpenProcess(uint desiredAccess, Int32 inheritHandle, uint processId);
-//
-// Resumen:
-// Retrieves the process identifier of the calling process.
+ /// <summary>
+ /// Retrieves the process identifier of the calling process.
+ /// </summary>
  [DllImport("kernel32.dll", EntryPoint = "GetCurrentProcessId", ExactSpelling = true)]
  internal static extern uint GetCurrentProcessId();
-//
-// Resumen:
-// Loads the specified module into the address space of the calling process. The specified module may cause other modules to be loaded.
+ /// <summary>
+ /// Loads the specified module into the address space of the calling process. The specified module may cause other modules to be loaded.
+ /// </summary>
  [DllImport("kernel32.dll", EntryPoint = "LoadLibrary", CharSet = CharSet.Auto, SetLastError = true)]
  internal static extern IntPtr LoadLibrary(string fileName);
-//
-// Resumen:
-// Retrieves the address of an exported function or variable from the specified dynamic-link library (DLL).
+ /// <summary>
+ /// Retrieves the address of an exported function or variable from the specified dynamic-link library (DLL).
+ /// </summary>
  [DllImport("kernel32.dll", EntryPoint = "GetProcAddress", ExactSpelling = true, CharSet = CharSet.Ansi)]
  internal static extern QueryProcessInfoDelegate GetProcAddress(IntPtr module, string procName);
-//
-// Resumen:
-// Retrieves the address of an exported function or variable from the specified dynamic-link library (DLL).
+ /// <summary>
+ /// Retrieves the address of an exported function or variable from the specified dynamic-link library (DLL).
+ /// </summary>
  [DllImport("kernel32.dll", EntryPoint = "GetProcAddress", ExactSpelling = true, CharSet = CharSet.Ansi)]
  internal static extern QueryDebugPortDelegate GetProcAddressForDebugPort(IntPtr module, string procName);
-//
-// Resumen:
-// Retrieves the address of an exported function or variable from the specified dynamic-link library (DLL).
+ /// <summary>
+ /// Retrieves the address of an exported function or variable from the specified dynamic-link library (DLL).
+ /// </summary>
  [DllImport("kernel32.dll", EntryPoint = "GetProcAddress", ExactSpelling = true, CharSet = CharSet.Ansi)]
  internal static extern RemoteDebuggerPresentDelegate GetProcAddressForRemoteDebugger(IntPtr module, string procName);
-//
-// Resumen:
-// Retrieves the address of an exported function or variable from the specified dynamic-link library (DLL).
+ /// <summary>
+ /// Retrieves the address of an exported function or variable from the specified dynamic-link library (DLL).
+ /// </summary>
  [DllImport("kernel32.dll", EntryPoint = "GetProcAddress", ExactSpelling = true, CharSet = CharSet.Ansi)]
  internal static extern ZeroArgResultDelegate GetProcAddressNoArgs(IntPtr module, string procName);
-//
-// Resumen:
-// Retrieves the address of an exported function or variable from the specified dynamic-link library (DLL).
+ /// <summary>
+ /// Retrieves the address of an exported function or variable from the specified dynamic-link library (DLL).
+ /// </summary>
  [DllImport("kernel32.dll", EntryPoint = "GetProcAddress", ExactSpelling = true, CharSet = CharSet.Ansi)]
  internal static extern OutputDebugStringDelegate GetProcAddressForDebugString(IntPtr module, string procName);
-//
-// Resumen:
-// Retrieves the address of an exported function or variable from the specified dynamic-link library (DLL).
+ /// <summary>
+ /// Retrieves the address of an exported function or variable from the specified dynamic-link library (DLL).
+ /// </summary>
  [DllImport("kernel32.dll", EntryPoint = "GetProcAddress", ExactSpelling = true, CharSet = CharSet.Ansi)]
  internal static extern EnumWindowsDelegate GetProcAddressForEnumWindows(IntPtr module, string procName);
-//
-// Resumen:
-// Retrieves the name of the class to which the specified window belongs.
+ /// <summary>
+ /// Retrieves the name of the class to which the specified window belongs.
+ /// </summary>
  [DllImport("user32.dll", EntryPoint = "GetClassName", CharSet = CharSet.Auto)]
  internal static extern int GetClassName(IntPtr window, StringBuilder className, int maxCount);
-//
-// Resumen:
-// Structure for GetProcessInformation
+ /// <summary>
+ /// Structure for GetProcessInformation
+ /// </summary>
  [StructLayout(LayoutKind.Sequential)]
  internal sealed class ProcessBasicInfo
  {
@@ -118,15 +118,15 @@ namespace App.Singletons
  /// Six IntPtr fields make 24 bytes in a 32-bit process and 48 in a 64-bit one.
  /// </summary>
  internal IntPtr ExitStatus = IntPtr.Zero;
-//
-// Resumen:
-// PebBaseAddress Ptr32
+ /// <summary>
+ /// PebBaseAddress Ptr32
+ /// </summary>
  internal IntPtr PebBaseAddress = IntPtr.Zero;
  internal IntPtr AffinityMask = IntPtr.Zero;
  internal IntPtr BasePriority = IntPtr.Zero;
-//
-// Resumen:
-// UniqueProcessId
+ /// <summary>
+ /// UniqueProcessId
+ /// </summary>
  internal IntPtr UniqueProcessId = IntPtr.Zero;
  internal IntPtr InheritedFromUniqueProcessId = IntPtr.Zero;
  }

@@ -30,14 +30,10 @@ namespace App.Singletons
  label2.Text = versionInfo.Version;
  webBrowser.DocumentText = versionInfo.Notes;
  }
-//
-// Resumen:
-// Disposes resources used by this form.
-//
-// Parámetros:
-// disposing:
-// true to release both managed and unmanaged resources; false to release only unmanaged
-// resources.
+ /// <summary>
+ /// Disposes resources used by this form.
+ /// </summary>
+ /// <param name="disposing">true to release both managed and unmanaged resources; false to release only unmanaged resources.</param>
  protected override void Dispose(bool disposing)
  {
  // Releasing the container disposes the WebBrowser; the base form is disposed in both cases.
