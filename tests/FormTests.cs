@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using App.Singletons;
 using SerialSafe.SerialSafeWebService;
@@ -157,7 +158,8 @@ namespace Tests
  IService channel = new ChannelFactory<IService>(new BasicHttpBinding(), new EndpointAddress(address)).CreateChannel();
  foreach (bool devrelease in new[] { false, true })
  {
- using (UpdateForm form = new UpdateForm(channel.CurrentVersion(devrelease)))
+ // Called off this thread: under Mono a call made where a form's synchronization context is current never completes.
+ using (UpdateForm form = new UpdateForm(Task.Run(() => channel.CurrentVersion(devrelease)).Result))
  {
  form.Show();
  Assert.Equal(devrelease ? "2.2.0-dev" : "2.1.0", TextOf(form, "label2"));
