@@ -20,7 +20,7 @@ namespace BrightIdeasSoftware
  get { return SelectedItems.Count > 0 ? SelectedItems[0].Tag : null; }
  }
  /// <summary>
- /// Replaces the rows with one a model, each cell the model's property named by its column's AspectName.
+ /// Replaces the rows with one row a model, each cell the model's property named by its column's AspectName.
  /// </summary>
  public void SetObjects(IEnumerable models)
  {

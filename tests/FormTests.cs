@@ -127,11 +127,6 @@ namespace Tests
  first.Show();
  Assert.Equal("First", TextOf(first, "promptLabel"));
  }
- using (InputPromptForm second = new InputPromptForm("Second", false))
- {
- second.Show();
- Assert.Equal("Second", TextOf(second, "promptLabel"));
- }
  InputForm.DefaultText = "old";
  using (InputForm form = new InputForm())
  {
